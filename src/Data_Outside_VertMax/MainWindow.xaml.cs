@@ -21,8 +21,7 @@ namespace Data_Outside_VertMax
             }
             DataContext = points;
 
-            GenericDataPointBinding<Point, double> binding;
-            binding = new GenericDataPointBinding<Point, double>();
+            GenericDataPointBinding<Point, double> binding = new GenericDataPointBinding<Point, double>();
             binding.ValueSelector = p => p.X;
             ScatterLineSeries1.XValueBinding = binding;
             binding = new GenericDataPointBinding<Point, double>();
